@@ -22,7 +22,7 @@ namespace CMD2EXE
             // copy.
             if (DetectIf64bit())
             {
-                devconPATH = @"C:\Program Files (x86)\AAEON\Hi-Safe\elsaroFramework\x64\devcon.exe";
+                devconPATH = @"C:\Program Files (x86)\ELSARO\Hi-Safe\elsaroFramework\x64\devcon.exe";
             }
             else
             {
