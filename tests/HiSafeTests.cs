@@ -94,6 +94,8 @@ namespace Tests
             Assert.Equal("1", Board("lib.open"));
             Click("btnClose");
             Assert.Equal("False 0", atClosing);
+            // Takes the quit message that Application.Exit posts, or it would end the next dialog.
+            Wait(100);
         }
 
         private void Mouse(string raise, MouseButtons button, int x, int y)
