@@ -37,6 +37,7 @@ namespace Tests
 
             Assert.Contains(messages, m => m.Contains(message));
             Assert.Equal(new bool[7], Enabled("btn"));
+            Assert.Equal(new bool[7], Enabled("btnBig"));
         }
     
         [Fact]

@@ -102,6 +102,8 @@ namespace Hi_Safe
                 {
                     MessageBox.Show(this, "This board is not supported.\nPlease contact with service window.", "Hi-Safe", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
+                    // The home panel enables its buttons from these bits, so they are cleared too.
+                    nFunction = 0;
                     btnSysInfo.Enabled = false;
                     btnHw.Enabled = false;
                     btnDio.Enabled = false;
