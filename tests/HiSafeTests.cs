@@ -64,12 +64,16 @@ namespace Tests
         {
             Start();
             // Iconifying needs a window manager.
-            using (Process manager = Process.Start(new ProcessStartInfo("openbox") { UseShellExecute = false, RedirectStandardError = true }))
+            Process manager = Process.Start(new ProcessStartInfo("openbox") { UseShellExecute = false, RedirectStandardError = true });
+            try
             {
                 Wait(1000);
                 Click("btnMin");
                 Wait(500);
                 Assert.Equal(FormWindowState.Minimized, form.WindowState);
+            }
+            finally
+            {
                 manager.Kill();
             }
         }

@@ -37,7 +37,6 @@ namespace Tests
             Find<RadioButton>(minute ? "radioMinute" : "radioSecond").Checked = true;
             Find<ComboBox>("comboBoxCountTime").SelectedIndex = count;
             Find<ComboBox>("comboBoxReloadTime").SelectedIndex = 1;
-            Find<CheckBox>("checkBoxReload").Checked = true;
             Click("btnSet");
 
             Assert.Equal(new[] { "1", timeout, minute ? "1" : "0", count.ToString(), "1" }, new[] { "wdog.running", "wdog.timeout", "wdog.mode", "wdog.count", "wdog.reload" }.Select(Board));
@@ -46,7 +45,11 @@ namespace Tests
             int remaining = (minute ? 60 : 1) * count - bar.Value;
             Assert.InRange(bar.Value, 1, 2);
             Assert.Equal((remaining / 60) + " minutes " + (remaining % 60) + " seconds remaining", bar.Caption);
-            Assert.NotEqual("0", Board("wdog.reloads"));
+            Assert.Null(Board("wdog.reloads"));
+
+            Find<CheckBox>("checkBoxReload").Checked = true;
+            Wait(1500);
+            Assert.NotNull(Board("wdog.reloads"));
 
             Click("btnClear");
             Assert.Equal("0", Board("wdog.running"));
