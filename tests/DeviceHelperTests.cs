@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Tests
@@ -12,6 +13,7 @@ namespace Tests
     public class DeviceHelperTests : IDisposable
     {
         private const string Framework = @"\ELSARO\Hi-Safe\elsaroFramework\";
+        private const string X64 = @"Program Files (x86)" + Framework + "x64";
         private readonly string drive = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         public DeviceHelperTests()
@@ -60,11 +62,11 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(64, @"Program Files (x86)" + Framework + "x64")]
+        [InlineData(64, X64)]
         [InlineData(32, @"Program Files" + Framework + "x86")]
         public void InstallUsesTheToolAndInfOfTheSystemWidth(int addressWidth, string folder)
         {
-            AddTool(@"Program Files (x86)" + Framework + "x64");
+            AddTool(X64);
             AddTool(@"Program Files" + Framework + "x86");
 
             Assert.Equal(0, Run("002_CMD2EXE.exe", addressWidth));
@@ -74,21 +76,20 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(true, true, " find rootelsaroFramework\n x64 remove rootelsaroFramework\n", "")]
-        [InlineData(false, true, " find rootelsaroFramework\n", "")]
-        [InlineData(true, false, "", "rootelsaroFramework\n")]
-        public void RemoveRunsOnlyWhenTheDeviceIsFound(bool listed, bool tool, string calls, string devices)
+        [InlineData(true, true, new[] { "find", "remove" }, "")]
+        [InlineData(false, true, new[] { "find" }, "")]
+        [InlineData(true, false, new string[0], "rootelsaroFramework\n")]
+        public void RemoveRunsOnlyWhenTheDeviceIsFound(bool listed, bool tool, string[] calls, string devices)
         {
             File.WriteAllText(Path.Combine(drive, "devices"), listed ? "rootelsaroFramework\n" : "");
             if (tool)
             {
-                AddTool(@"Program Files (x86)" + Framework + "x64");
-                calls = @"Program Files (x86)" + Framework + "x64" + calls.Replace("\n x64", "\nProgram Files (x86)" + Framework + "x64");
+                AddTool(X64);
             }
 
             Assert.Equal(0, Run("001_CMD2EXE.exe", 64));
 
-            Assert.Equal(calls, Read("calls"));
+            Assert.Equal(string.Concat(calls.Select(call => X64 + " " + call + " rootelsaroFramework\n")), Read("calls"));
             Assert.Equal(devices, Read("devices"));
         }
     }
