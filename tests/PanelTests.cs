@@ -76,6 +76,22 @@ namespace Tests
         }
 
         [Fact]
+        public void WatchdogWithAutoReloadEveryZeroSecondsRunsWithoutReloading()
+        {
+            Start("value.5=0x10");
+            Click("btnBigWdt");
+            Find<ComboBox>("comboBoxCountTime").SelectedIndex = 30;
+            Find<ComboBox>("comboBoxReloadTime").SelectedIndex = 0;
+            Find<CheckBox>("checkBoxReload").Checked = true;
+            Click("btnSet");
+            Wait(1500);
+
+            Assert.Equal("1", Board("wdog.running"));
+            Assert.Null(Board("wdog.reloads"));
+            Assert.Empty(messages);
+        }
+
+        [Fact]
         public void SystemInformationListsTheBoardAndWhatWmiTells()
         {
             string wmi = Path.Combine(Path.GetDirectoryName(board), Path.GetRandomFileName());

@@ -184,8 +184,6 @@ namespace Hi_Safe.Panels
 
         private void btnSet_Click(object sender, EventArgs e)
         {
-            wdtEnable = true;
-
             // The radio handlers run on uncheck as well as check, so the mode is read from the
             // buttons here rather than taken from wdtMinute.
             if (radioMinute.Checked)
@@ -214,12 +212,15 @@ namespace Hi_Safe.Panels
                 Status = EApiWDogStart(0, Convert.ToUInt32(wdtMinute), (uint)(wdtCountTime * 1000), 0);  
             }
             
-            // Any nonzero return from the start call is reported as a failure.
+            // Any nonzero return from the start call is reported as a failure, and the state, timers
+            // and stored settings stay as they were.
             if (Status != 0)
             {
                 MessageBox.Show(this, "Can't set watchdog settings", "Hi-Safe", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
+            wdtEnable = true;
 
             if (wdtMinute)
             {
@@ -275,9 +276,10 @@ namespace Hi_Safe.Panels
 
         private void checkBoxReload_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBoxReload.Checked)
+            if (checkBoxReload.Checked && comboBoxReloadTime.SelectedIndex > 0)
             {
-                // The reload index is in seconds; for example, 10 becomes 10000 ms.
+                // The reload index is in seconds; for example, 10 becomes 10000 ms. An interval of
+                // 0 reloads nothing.
                 timerReload.Interval = comboBoxReloadTime.SelectedIndex * 1000;
                 timerReload.Start();
             }
