@@ -14,6 +14,7 @@ namespace Tests
     {
         private const string Framework = @"\ELSARO\Hi-Safe\elsaroFramework\";
         private const string X64 = @"Program Files (x86)" + Framework + "x64";
+        private const string X86 = @"Program Files" + Framework + "x86";
         private readonly string drive = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         public DeviceHelperTests()
@@ -63,11 +64,11 @@ namespace Tests
 
         [Theory]
         [InlineData(64, X64)]
-        [InlineData(32, @"Program Files" + Framework + "x86")]
+        [InlineData(32, X86)]
         public void InstallUsesTheToolAndInfOfTheSystemWidth(int addressWidth, string folder)
         {
             AddTool(X64);
-            AddTool(@"Program Files" + Framework + "x86");
+            AddTool(X86);
 
             Assert.Equal(0, Run("002_CMD2EXE.exe", addressWidth));
 
