@@ -44,7 +44,7 @@ namespace CMD2EXE
 
             // Only exit code 0 from the find step leads to removal; any other code skips it and
             // returns 0.
-            if (proc.ExitCode.ToString() == "0")
+            if (proc.ExitCode == 0)
             {
                 startInfo.FileName = "cmd.exe";
                 startInfo.Arguments = "/C @\"" + devconPATH + @""" remove root\elsaroFramework";
@@ -69,7 +69,6 @@ namespace CMD2EXE
 
         private static bool DetectIf64bit()
         {
-            ConnectionOptions options = new ConnectionOptions();
             ManagementScope ms = new ManagementScope();
             ms.Path = new ManagementPath(@"\\.\root\cimv2");
             ms.Connect();

@@ -47,7 +47,6 @@ class Program
 
     static bool DetectIf64bit()
     {
-        ConnectionOptions oConn = new ConnectionOptions();
         ManagementScope oMs = new ManagementScope();
         ObjectQuery oQuery;
         ManagementObjectCollection oReturnCollection;
@@ -65,8 +64,7 @@ class Program
         foreach (ManagementObject oReturn in oReturnCollection)
         {
 
-            string addrwidth = string.Empty;
-            addrwidth = (oReturn.GetPropertyValue("AddressWidth")).ToString();
+            string addrwidth = oReturn.GetPropertyValue("AddressWidth").ToString();
             // Trim guards against padding in the WMI value. One processor reporting 64 is enough
             // to choose the x64 package.
             if (addrwidth.Trim() == "64")

@@ -8,10 +8,6 @@ using System.IO;
 
 namespace System.Management
 {
-    public class ConnectionOptions
-    {
-    }
-
     public class ManagementPath
     {
         public ManagementPath(string path)
