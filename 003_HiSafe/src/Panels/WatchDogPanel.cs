@@ -20,7 +20,7 @@ namespace Hi_Safe.Panels
         public bool wdtEnable;
         public bool wdtMinute;
         public int wdtCountTime;
-        private int wdtRamainTime;
+        private int wdtRemainTime;
         private int wdtReloadTime;
 
         private IContainer components;
@@ -227,12 +227,12 @@ namespace Hi_Safe.Panels
                 // The bar counts seconds, one per timerCount tick; 5 minutes gives a maximum of
                 // 300.
                 progressBarTime.Maximum = 60 * wdtCountTime;
-                wdtRamainTime = 60 * wdtCountTime;
+                wdtRemainTime = 60 * wdtCountTime;
             }
             else
             {
                 progressBarTime.Maximum = wdtCountTime;
-                wdtRamainTime = wdtCountTime;
+                wdtRemainTime = wdtCountTime;
             }
 
             progressBarTime.Value = 0;
@@ -291,7 +291,7 @@ namespace Hi_Safe.Panels
 
         private void timerCount_Tick(object sender, EventArgs e)
         {
-            if (wdtCountTime > 0 && wdtRamainTime > 0)
+            if (wdtCountTime > 0 && wdtRemainTime > 0)
             {
                 // Keeps Value from going past Maximum.
                 if (progressBarTime.Value < progressBarTime.Maximum)
@@ -299,12 +299,12 @@ namespace Hi_Safe.Panels
                     progressBarTime.Value++;
                 }
 
-                wdtRamainTime--;
+                wdtRemainTime--;
 
                 // The caption is built from the remaining seconds; for example, 125 becomes "2
                 // minutes 5 seconds remaining".
                 progressBarTime.Caption
-                    = (wdtRamainTime / 60).ToString() + " minutes " + (wdtRamainTime % 60).ToString() + " seconds remaining";
+                    = (wdtRemainTime / 60).ToString() + " minutes " + (wdtRemainTime % 60).ToString() + " seconds remaining";
             }
         }
 
@@ -320,11 +320,11 @@ namespace Hi_Safe.Panels
 
                 if (wdtMinute)
                 {
-                    wdtRamainTime = 60 * wdtCountTime;
+                    wdtRemainTime = 60 * wdtCountTime;
                 }
                 else
                 {
-                    wdtRamainTime = wdtCountTime;
+                    wdtRemainTime = wdtCountTime;
                 }
             }
         }
