@@ -1,4 +1,3 @@
-using Hi_Safe.Panels;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Management;
 using System.Runtime.InteropServices;
 using Hi_Safe.Properties;
 using ExtendedDotNET.Controls.Progress;
